@@ -1,0 +1,8 @@
+namespace MobileAds
+{
+    public enum BannerPosition
+    {
+        Top,
+        Bottom
+    }
+}

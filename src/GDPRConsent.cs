@@ -1,0 +1,9 @@
+namespace MobileAds
+{
+    public enum GDPRConsent
+    {
+        Unknown,
+        Accept,
+        Deny
+    }
+}
